@@ -31,7 +31,7 @@ else if (Application.systemLanguage == SystemLanguage.Turkish)
 		}
 	else if (Application.systemLanguage == SystemLanguage.Russian)
 		{
-		text1.text = "Велосипед";
+		text1.text = "Транспортное средство";
 		}
 	else if (Application.systemLanguage == SystemLanguage.Portuguese)
 		{

@@ -44,7 +44,7 @@ public class LocaleTests
     [InlineData(typeof(upgradeLevel1Locale), "de-DE", "Ausbaustufe  : 1")]
     [InlineData(typeof(upgradeLevel2Locale), "es-ES", "Nivel de actualización : 2")]
     [InlineData(typeof(upgradeLevel3Locale), "ja-JP", "アップグレードレベル : 3")]
-    [InlineData(typeof(vehicleLocale), "ru-RU", "Велосипед")]
+    [InlineData(typeof(vehicleLocale), "ru-RU", "Транспортное средство")]
     [InlineData(typeof(winLevelUnlockLocale), "fr-FR", "Gagner un niveau pour débloquer le niveau suivant")]
     public void ShowsTheDeviceLanguage(Type component, string culture, string expected)
     {
