@@ -1,7 +1,5 @@
-using System;
 using UnityEngine;
 using UnityEngine.UI;
-using Object = System.Object;
 
 /// <summary>
 /// Sets the label once, in Start. A system language change while the scene is running is not picked

@@ -1,7 +1,5 @@
-using System;
 using UnityEngine;
 using UnityEngine.UI;
-using Object = System.Object;
 
 /// <summary>
 /// There is one copy of this script per upgrade level. The number is written into every string, so

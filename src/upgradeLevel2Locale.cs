@@ -1,7 +1,5 @@
-using System;
 using UnityEngine;
 using UnityEngine.UI;
-using Object = System.Object;
 
 /// <summary>
 /// This is the level 2 copy of the upgrade label. Every branch must end in " : 2" to match the

@@ -1,7 +1,5 @@
-using System;
 using UnityEngine;
 using UnityEngine.UI;
-using Object = System.Object;
 
 /// <summary>
 /// This is the level 3 copy. Each branch carries " : 3", so changing the wording here means

@@ -1,7 +1,5 @@
-using System;
 using UnityEngine;
 using UnityEngine.UI;
-using Object = System.Object;
 
 /// <summary>
 /// Sets the unlock hint once in Start. The English and Turkish strings are in capitals and the rest
